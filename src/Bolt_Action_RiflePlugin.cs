@@ -9,6 +9,8 @@ using UnityEngine;
 namespace elvavel.Bolt_Action_Rifle {
     [BepInPlugin("elvavel.Bolt_Action_Rifle", "Bolt_Action_Rifle", "1.0.0")]
     public partial class Bolt_Action_RiflePlugin : BaseUnityPlugin {
+        public static string BasePath;
+        public static new ManualLogSource Logger;
         static Bolt_Action_RiflePlugin() {
             // Resolved once per type, before any instance exists, so asset loading always sees the
             // folder holding this plugin's DLL rather than the game's working directory.
