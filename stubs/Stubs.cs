@@ -33,7 +33,7 @@ namespace OtherLoader {
     public static class OtherLoader {
         public static List<string> Bundles = new();
 
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast) {
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast) {
             foreach (var name in new[] { loadFirst, loadAny, loadLast })
                 if (name != "") Bundles.Add(Path.Combine(folderPath, name));
         }
